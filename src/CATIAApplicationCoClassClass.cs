@@ -204,5 +204,11 @@ namespace INFITF
     [DispId(1610940476)]
     [return: MarshalAs(UnmanagedType.Interface)]
     public virtual extern Service GetSessionService([In] [MarshalAs(UnmanagedType.BStr)] ref string iService);
+
+    public virtual extern event _CATIAApplicationEvents_EscapeEventHandler Escape;
+
+    public virtual extern event _CATIAApplicationEvents_ExternalCommandEventHandler ExternalCommand;
+
+    public virtual extern event _CATIAApplicationEvents_OtherEditorEventHandler OtherEditor;
   }
 }

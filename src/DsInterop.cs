@@ -227,4 +227,15 @@ namespace INFITF
         [return: MarshalAs(UnmanagedType.Interface)]
         Service GetSessionService([In][MarshalAs(UnmanagedType.BStr)] ref string iService);
     }
+
+    /// <summary>
+    /// Coclass interface of the creatable application: it carries the GUID of its default
+    /// interface Application, so new CATIAApplicationCoClass() creates CATIAApplicationCoClassClass.
+    /// </summary>
+    [ComImport]
+    [Guid("7D2C8116-DC44-0000-0280-030BA6000000")]
+    [CoClass(typeof(CATIAApplicationCoClassClass))]
+    public interface CATIAApplicationCoClass : Application, _CATIAApplicationEvents_Event
+    {
+    }
 }

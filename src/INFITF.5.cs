@@ -537,4 +537,19 @@ namespace INFITF {
     
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _CATIAApplicationEvents_OtherEditorEventHandler();
+    
+    /// <summary>
+    /// The .NET side of the application's event source. Adding a handler makes the runtime create
+    /// the provider named here for the application object.
+    /// </summary>
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    [ComEventInterface(typeof(_CATIAApplicationEvents), typeof(_CATIAApplicationEvents_EventProvider))]
+    public interface _CATIAApplicationEvents_Event {
+        
+        event _CATIAApplicationEvents_EscapeEventHandler Escape;
+        
+        event _CATIAApplicationEvents_ExternalCommandEventHandler ExternalCommand;
+        
+        event _CATIAApplicationEvents_OtherEditorEventHandler OtherEditor;
+    }
 }
