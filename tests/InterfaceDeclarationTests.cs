@@ -24,6 +24,13 @@ namespace INFITF.Tests
         }
 
         [Fact]
+        public void TheApplicationCoClassInterfaceCreatesTheCoClassUnderApplicationsGuid()
+        {
+            Assert.Equal(typeof(CATIAApplicationCoClassClass), typeof(CATIAApplicationCoClass).GetCustomAttribute<CoClassAttribute>().CoClass);
+            Assert.Equal(typeof(Application).GUID, typeof(CATIAApplicationCoClass).GUID);
+        }
+
+        [Fact]
         public void PropertyAccessorsAndGetSetPairsShareOneDispId()
         {
             var faults = new List<string>();
