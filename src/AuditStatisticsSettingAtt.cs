@@ -44,17 +44,17 @@ namespace INFITF
 		/// code.
 		/// </summary>
 		[DispId(1610743812)]
-		[TypeLibFunc((short)65)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		new void GetImpl();
 
 		[DispId(1610743813)]
-		[TypeLibFunc((short)65)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		new void SetImpl();
 
 		[DispId(1610743817)]
-		[TypeLibFunc((short)65)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		new void ChangeComponentState();
 
@@ -74,38 +74,38 @@ namespace INFITF
 		new void set_Name([In] [MarshalAs(UnmanagedType.BStr)] ref string oNameBSTR);
 
 		[DispId(1610743810)]
-		[TypeLibFunc((short)65)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		new void IsA();
 
 		[DispId(1610743811)]
-		[TypeLibFunc((short)65)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		new void IsAKindOf();
 
 		[DispId(1610743809)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc((short)65)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
 		new void GetMetaObject();
 
 		[DispId(1610743808)]
-		[TypeLibFunc((short)65)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		new void Destructor();
 
-		[TypeLibFunc((short)65)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
 		[DispId(1610743816)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		new void SurChargeQI();
 
 		[DispId(1610743814)]
-		[TypeLibFunc((short)65)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		new void IsNull();
 
 		[DispId(1610743815)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc((short)65)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
 		new void IsEqual();
 
 		[DispId(1610874884)]

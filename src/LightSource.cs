@@ -7,7 +7,7 @@ namespace INFITF
 	/// order fixes the vtable slots, and inherited members are listed again first.
 	/// </summary>
 	[System.Runtime.InteropServices.ComImportAttribute()]
-	[System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)(4160))]
+	[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
 	[System.Runtime.InteropServices.GuidAttribute("80BA67B5-BBAB-0000-0280-030BA6000000")]
 	public interface LightSource : INFITF.AnyObject
 	{

@@ -9,7 +9,7 @@ namespace INFITF
 	/// or by DispId. Members are declared in vtable slot order, so inserting, removing or
 	/// reordering any of them shifts every later slot.
 	/// </summary>
-	[ComImport, Guid("70CB465E-6218-4748-9B6C-3278E583160C"), TypeLibType((short)0x1040)]
+	[ComImport, Guid("70CB465E-6218-4748-9B6C-3278E583160C"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface SessionStatisticsSettingAtt : GeneralStatisticsSettingAtt
 	{
 
@@ -18,34 +18,34 @@ namespace INFITF
 		/// slots into a derived ComImport interface. The 0x41 flags mark them restricted and
 		/// hidden. They take and return nothing and only reserve their slots.
 		/// </summary>
-		[DispId(1610743808), TypeLibFunc((short)0x41), MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1610743808), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
 		void Destructor();
 
-		[TypeLibFunc((short)0x41), DispId(1610743809), MethodImpl(MethodImplOptions.InternalCall)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), DispId(1610743809), MethodImpl(MethodImplOptions.InternalCall)]
 		void GetMetaObject();
 
-		[DispId(1610743810), TypeLibFunc((short)0x41), MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1610743810), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
 		void IsA();
 
-		[DispId(1610743811), TypeLibFunc((short)0x41), MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1610743811), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
 		void IsAKindOf();
 
-		[TypeLibFunc((short)0x41), DispId(1610743812), MethodImpl(MethodImplOptions.InternalCall)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), DispId(1610743812), MethodImpl(MethodImplOptions.InternalCall)]
 		void GetImpl();
 
-		[DispId(1610743813), TypeLibFunc((short)0x41), MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1610743813), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
 		void SetImpl();
 
-		[DispId(1610743814), TypeLibFunc((short)0x41), MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1610743814), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
 		void IsNull();
 
-		[DispId(1610743815), TypeLibFunc((short)0x41), MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1610743815), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
 		void IsEqual();
 
-		[DispId(1610743816), TypeLibFunc((short)0x41), MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1610743816), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
 		void SurChargeQI();
 
-		[DispId(1610743817), TypeLibFunc((short)0x41), MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1610743817), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
 		void ChangeComponentState();
 
 		/// <summary>

@@ -16,7 +16,7 @@ namespace INFITF
 
         [DispId(1610743808)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         void Destructor();
 
         /// <summary>
@@ -24,46 +24,46 @@ namespace INFITF
         /// stay in place even though they take no arguments and are never meant to be called.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [DispId(1610743809)]
         void GetMetaObject();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610743810)]
-        [TypeLibFunc((short)(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         void IsA();
 
-        [TypeLibFunc((short)(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610743811)]
         void IsAKindOf();
 
         [DispId(1610743812)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         void GetImpl();
 
         [DispId(1610743813)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         void SetImpl();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610743814)]
-        [TypeLibFunc((short)(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         void IsNull();
 
         [DispId(1610743815)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         void IsEqual();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [DispId(1610743816)]
         void SurChargeQI();
 
-        [TypeLibFunc((short)(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [DispId(1610743817)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void ChangeComponentState();

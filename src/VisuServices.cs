@@ -16,7 +16,7 @@ namespace INFITF
 
         [DispId(1610743808)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         void Destructor();
 
         /// <summary>
@@ -24,48 +24,48 @@ namespace INFITF
         /// removing or reordering them shifts every later slot.
         /// </summary>
         [DispId(1610743809)]
-        [TypeLibFunc((short)(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void GetMetaObject();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [DispId(1610743810)]
         void IsA();
 
         [DispId(1610743811)]
-        [TypeLibFunc((short)(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void IsAKindOf();
 
         [DispId(1610743812)]
-        [TypeLibFunc((short)(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void GetImpl();
 
         [DispId(1610743813)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         void SetImpl();
 
         [DispId(1610743814)]
-        [TypeLibFunc((short)(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void IsNull();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [DispId(1610743815)]
         void IsEqual();
 
         [DispId(1610743816)]
-        [TypeLibFunc((short)(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void SurChargeQI();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610743817)]
-        [TypeLibFunc((short)(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         void ChangeComponentState();
         
         //
