@@ -25,8 +25,8 @@ namespace INFITF
         {
             global::System.Runtime.InteropServices.ComTypes.IConnectionPoint tmpConnectionPoint = null;
             // Identifies the event interface whose connection point is requested.
-            global::System.Guid m_uuid = new global::System.Guid(new byte[] { 90, 31, 55, 201, 116, 167, 255, 68, 187, 249, 71, 197, 85, 151, 53, 109 });
-            ((global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref m_uuid, out tmpConnectionPoint);
+            global::System.Guid iid = new global::System.Guid(IID_InfInterfacesTLB.IID__CATIAApplicationEvents);
+            ((global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref iid, out tmpConnectionPoint);
             m_ConnectionPoint = tmpConnectionPoint;
             m_aEventSinkHelpers = new global::System.Collections.ArrayList();
         }
@@ -45,11 +45,9 @@ namespace INFITF
                     }
 
                     _CATIAApplicationEvents_SinkHelper sinkHelper = new _CATIAApplicationEvents_SinkHelper();
-                    int cookie = 0;
                     // Advise runs before the helper is stored. If it throws, nothing is added to
                     // the list.
-                    m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                    sinkHelper.m_dwCookie = cookie;
+                    m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                     sinkHelper.m_EscapeDelegate = value;
                     m_aEventSinkHelpers.Add(sinkHelper);
                 }
@@ -104,9 +102,7 @@ namespace INFITF
                     }
 
                     _CATIAApplicationEvents_SinkHelper sinkHelper = new _CATIAApplicationEvents_SinkHelper();
-                    int cookie = 0;
-                    m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                    sinkHelper.m_dwCookie = cookie;
+                    m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                     sinkHelper.m_ExternalCommandDelegate = value;
                     m_aEventSinkHelpers.Add(sinkHelper);
                 }
@@ -155,9 +151,7 @@ namespace INFITF
                     }
 
                     _CATIAApplicationEvents_SinkHelper sinkHelper = new _CATIAApplicationEvents_SinkHelper();
-                    int cookie = 0;
-                    m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                    sinkHelper.m_dwCookie = cookie;
+                    m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                     sinkHelper.m_OtherEditorDelegate = value;
                     m_aEventSinkHelpers.Add(sinkHelper);
                 }
